@@ -13,7 +13,6 @@ using iTextSharp.text.pdf;
 using FirebirdSql.Data.FirebirdClient;
 using System.Reflection;
 using System.Drawing.Drawing2D;
-using ImageClass;
 
 namespace DeathCertificate
 {
@@ -597,28 +596,28 @@ namespace DeathCertificate
                     switch(sd.appSettings.MarkColor)
                     {
                         case 1:
-                            desc2.Color = BaseColor.RED;
+                            desc2.Color = BaseColor.Red;
                             break;
                         case 2:
-                            desc2.Color = BaseColor.BLUE;
+                            desc2.Color = BaseColor.Blue;
                             break;
                         case 3:
-                            desc2.Color = BaseColor.GREEN ;
+                            desc2.Color = BaseColor.Green ;
                             break;
                         case 4:
-                            desc2.Color = BaseColor.YELLOW ;
+                            desc2.Color = BaseColor.Yellow ;
                             break;
                         case 5:
-                            desc2.Color = BaseColor.ORANGE ;
+                            desc2.Color = BaseColor.Orange ;
                             break;
                         case 6:
-                            desc2.Color = BaseColor.CYAN ;
+                            desc2.Color = BaseColor.Cyan ;
                             break;
                         case 7:
-                            desc2.Color = BaseColor.LIGHT_GRAY ;
+                            desc2.Color = BaseColor.LightGray ;
                             break;
                         default:
-                            desc2.Color = BaseColor.BLACK;
+                            desc2.Color = BaseColor.Black;
                             break;
                     }
                     stamper.AddAnnotation(desc2, iPage);
