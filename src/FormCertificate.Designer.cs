@@ -725,7 +725,7 @@ namespace DeathCertificate
             this.label17.Name = "label17";
             this.label17.Size = new System.Drawing.Size(752, 16);
             this.label17.TabIndex = 28;
-            this.label17.Text = "日付は「S150315」（元号の頭文字＋年月日）や「1940/3/15」、時刻は「1430」のように入力できます。";
+            this.label17.Text = "日付は「S150315」（元号の頭文字＋年月日）、時刻は「1430」のように入力できます。";
             // 
             // groupBox1
             // 

@@ -60,17 +60,8 @@ namespace DeathCertificate
         }
 
         /// <summary>
-        /// A code belongs to the name it was picked with, so changing the name by hand drops it.
-        /// </summary>
-        private void textBoxSiin_TextChanged(object sender, EventArgs e)
-        {
-            int i = Array.IndexOf(SiinBoxes(), sender);
-            IcdBoxes()[i].Text = "";
-        }
-
-        /// <summary>
         /// The last filled row is the cause death statistics will use; the user confirms it in
-        /// FormMessage. Rows must be filled from (ア) on without gaps. Yes writes all four rows
+        /// FormMessage. Yes writes all four rows
         /// into the certificate; No returns to that row.
         /// </summary>
         private void roundButton1_Click(object sender, EventArgs e)
@@ -90,15 +81,6 @@ namespace DeathCertificate
                 DialogResult = DialogResult.Cancel;
                 this.Close();
                 return;
-            }
-            for (int i = 0; i < last; i++)
-            {
-                if (siin[i].Text.Trim() == "")
-                {
-                    MessageBox.Show(SIIN_MARK[i] + "が入力されていません。" + SIIN_MARK[0] + "から順に入力してください。", "死亡の原因");
-                    siin[i].Select();
-                    return;
-                }
             }
 
             string sByomei = siin[last].Text.Trim();
@@ -210,7 +192,6 @@ namespace DeathCertificate
             this.textBoxSiin1.Name = "textBoxSiin1";
             this.textBoxSiin1.Size = new System.Drawing.Size(440, 60);
             this.textBoxSiin1.TabIndex = 0;
-            this.textBoxSiin1.TextChanged += new System.EventHandler(this.textBoxSiin_TextChanged);
             this.textBoxSiin1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxSiin_KeyDown);
             // 
             // textBoxICD1
@@ -238,7 +219,6 @@ namespace DeathCertificate
             this.textBoxSiin2.Name = "textBoxSiin2";
             this.textBoxSiin2.Size = new System.Drawing.Size(440, 60);
             this.textBoxSiin2.TabIndex = 1;
-            this.textBoxSiin2.TextChanged += new System.EventHandler(this.textBoxSiin_TextChanged);
             this.textBoxSiin2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxSiin_KeyDown);
             // 
             // textBoxICD2
@@ -266,7 +246,6 @@ namespace DeathCertificate
             this.textBoxSiin3.Name = "textBoxSiin3";
             this.textBoxSiin3.Size = new System.Drawing.Size(440, 60);
             this.textBoxSiin3.TabIndex = 2;
-            this.textBoxSiin3.TextChanged += new System.EventHandler(this.textBoxSiin_TextChanged);
             this.textBoxSiin3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxSiin_KeyDown);
             // 
             // textBoxICD3
@@ -294,7 +273,6 @@ namespace DeathCertificate
             this.textBoxSiin4.Name = "textBoxSiin4";
             this.textBoxSiin4.Size = new System.Drawing.Size(440, 60);
             this.textBoxSiin4.TabIndex = 3;
-            this.textBoxSiin4.TextChanged += new System.EventHandler(this.textBoxSiin_TextChanged);
             this.textBoxSiin4.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxSiin_KeyDown);
             // 
             // textBoxICD4

@@ -43,12 +43,6 @@ namespace DeathCertificate
         {
             DateTime dtFrom = this.dateTimePicker1.Value.Date;
             DateTime dtTo = this.dateTimePicker2.Value.Date;
-            if (dtFrom > dtTo)
-            {
-                MessageBox.Show("期間の指定が正しくありません。");
-                return;
-            }
-
             this.saveFileDialog1.FileName = "死亡診断書_" + DateTime.Today.ToString("yyyyMMdd") + ".csv";
             if (this.saveFileDialog1.ShowDialog(this) != DialogResult.OK)
             {
@@ -131,10 +125,6 @@ namespace DeathCertificate
             if (value is DateTime)
             {
                 return ((DateTime)value).ToString("yyyy/MM/dd HH:mm:ss");
-            }
-            if (value is byte[])
-            {
-                return Encoding.UTF8.GetString((byte[])value);
             }
             return Convert.ToString(value, CultureInfo.InvariantCulture);
         }

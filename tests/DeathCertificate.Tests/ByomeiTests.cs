@@ -20,7 +20,7 @@ namespace DeathCertificate.Tests
             {
                 FormCertificate frm = new FormCertificate();
                 frm.textBox16.Text = "心筋梗";
-                TestEnv.Call(frm, "textBox16_KeyDown", frm.textBox16, new KeyEventArgs(Keys.Return));
+                TestEnv.Raise(frm, "textBox16", "OnKeyDown", new KeyEventArgs(Keys.Return));
                 Assert.Equal("急性心筋梗塞", frm.textBox16.Text);
                 Assert.Equal("I21.9", frm.textBox20.Text);
             });
@@ -34,16 +34,15 @@ namespace DeathCertificate.Tests
             TestEnv.ResetSettings();
             string[] typed = { "誤嚥", "脳梗", "不整脈" };
             string message = null;
-            Ui ui = new Ui().On("FormSiin", f => f.BeginInvoke((MethodInvoker)(() =>
+            Ui ui = new Ui().On("FormSiin", f =>
             {
                 for (int i = 0; i < 3; i++)
                 {
-                    TextBox tb = TestEnv.Get<TextBox>(f, "textBoxSiin" + (i + 1));
-                    tb.Text = typed[i];
-                    TestEnv.Call(f, "textBoxSiin_KeyDown", tb, new KeyEventArgs(Keys.Return));
+                    TestEnv.Get<TextBox>(f, "textBoxSiin" + (i + 1)).Text = typed[i];
+                    TestEnv.Raise(f, "textBoxSiin" + (i + 1), "OnKeyDown", new KeyEventArgs(Keys.Return));
                 }
                 TestEnv.Click(f, "roundButton1");
-            })));
+            });
             for (int i = 0; i < 3; i++)
             {
                 ui.On("FormByomei", f => TestEnv.Click(f, "roundButton1"));
@@ -57,7 +56,8 @@ namespace DeathCertificate.Tests
                 FormCertificate frm = new FormCertificate();
                 frm.Show();
                 Application.DoEvents();
-                TestEnv.Call(frm, "死亡の原因3ToolStripMenuItem_Click", null, EventArgs.Empty);
+                TestEnv.Get<ToolStripMenuItem>(frm, "死亡の原因3ToolStripMenuItem").PerformClick();
+                Assert.Equal("textBox30", frm.ActiveControl.Name);
                 Assert.Equal("死亡統計に【（ウ）「不整脈」】が使用されます。", message);
                 Assert.Equal(new[] { "誤嚥性肺炎", "脳梗塞", "不整脈", "" },
                     new[] { frm.textBox16.Text, frm.textBox17.Text, frm.textBox18.Text, frm.textBox19.Text });
@@ -74,7 +74,7 @@ namespace DeathCertificate.Tests
             TestEnv.ResetSettings();
             bool open = false;
             string active = null;
-            new Ui().On("FormSiin", f => f.BeginInvoke((MethodInvoker)(() =>
+            new Ui().On("FormSiin", f =>
             {
                 TestEnv.Get<TextBox>(f, "textBoxSiin1").Text = "肺炎";
                 TestEnv.Get<TextBox>(f, "textBoxSiin2").Text = "脳梗塞";
@@ -82,7 +82,7 @@ namespace DeathCertificate.Tests
                 open = f.Visible;
                 active = f.ActiveControl.Name;
                 TestEnv.Click(f, "roundButton2");
-            }))).On("FormMessage", f => TestEnv.Click(f, "roundButton1")).Run(() =>
+            }).On("FormMessage", f => TestEnv.Click(f, "roundButton1")).Run(() =>
             {
                 FormCertificate frm = new FormCertificate();
                 frm.Show();
