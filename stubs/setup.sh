@@ -1,12 +1,11 @@
 #!/bin/bash
 # Stand-in, not part of the program: prepares the Firebird 3 server and the stand-in databases
 # for running and testing the program here (the clinic's real records system and karte are absent).
-#   stubs/setup.sh          start the server (SYSDBA/masterkey) and create what is missing
-#   stubs/setup.sh --reset  also drop and recreate the program's database (db/schema.sql)
-# Run as root. Safe to run again: existing databases are kept. DC_BASE overrides the folder.
+#   stubs/setup.sh   start the server (SYSDBA/masterkey) and create what is missing
+# Run as root. Safe to run again: existing databases are kept.
 set -eu
 HERE=$(cd "$(dirname "$0")/.." && pwd)
-BASE=${DC_BASE:-/var/lib/firebird/3.0/data/deathcertificate}
+BASE=/var/lib/firebird/3.0/data/deathcertificate
 PROGDB="$BASE/DEATHCERTIFICATE.FDB"
 MICANDB="$BASE/MICAN_DATA\\db\\DCRDB.FDB"     # literal backslashes: one file in BASE
 KARTEDB="$BASE/KARTE_DATA\\db\\DCRDB.FDB"
@@ -53,13 +52,6 @@ makedb() {
     $ISQL -i "$2" "localhost:$1" || { rm -f "$1"; echo "setup.sh: $2 failed" >&2; exit 1; }
     echo "created $1"
 }
-
-if [ "${1:-}" = "--reset" ] && [ -f "$PROGDB" ]; then
-    # while others are attached DROP fails: shut the database down (their connections are cut) and drop it then
-    echo "DROP DATABASE;" | $ISQL "localhost:$PROGDB" 2>/dev/null || {
-        gfix -user SYSDBA -password masterkey -shut single -force 0 "localhost:$PROGDB"
-        echo "DROP DATABASE;" | $ISQL "localhost:$PROGDB"; }
-fi
 
 # (c) the program's database
 makedb "$PROGDB" "$HERE/db/schema.sql"
