@@ -1178,6 +1178,7 @@ namespace DeathCertificate
             // radioButton13
             // 
             this.radioButton13.AutoSize = true;
+            this.radioButton13.Checked = true;
             this.radioButton13.Location = new System.Drawing.Point(110, 8);
             this.radioButton13.Name = "radioButton13";
             this.radioButton13.Size = new System.Drawing.Size(100, 20);
@@ -1300,6 +1301,7 @@ namespace DeathCertificate
             // radioButton15
             // 
             this.radioButton15.AutoSize = true;
+            this.radioButton15.Checked = true;
             this.radioButton15.Location = new System.Drawing.Point(110, 8);
             this.radioButton15.Name = "radioButton15";
             this.radioButton15.Size = new System.Drawing.Size(100, 20);
@@ -1330,6 +1332,7 @@ namespace DeathCertificate
             // radioButton18
             // 
             this.radioButton18.AutoSize = true;
+            this.radioButton18.Checked = true;
             this.radioButton18.Location = new System.Drawing.Point(5, 5);
             this.radioButton18.Name = "radioButton18";
             this.radioButton18.Size = new System.Drawing.Size(84, 20);
@@ -1483,6 +1486,7 @@ namespace DeathCertificate
             // radioButton28
             // 
             this.radioButton28.AutoSize = true;
+            this.radioButton28.Checked = true;
             this.radioButton28.Location = new System.Drawing.Point(5, 8);
             this.radioButton28.Name = "radioButton28";
             this.radioButton28.Size = new System.Drawing.Size(52, 20);
@@ -1528,6 +1532,7 @@ namespace DeathCertificate
             // radioButton36
             // 
             this.radioButton36.AutoSize = true;
+            this.radioButton36.Checked = true;
             this.radioButton36.Location = new System.Drawing.Point(105, 8);
             this.radioButton36.Name = "radioButton36";
             this.radioButton36.Size = new System.Drawing.Size(52, 20);
@@ -1673,6 +1678,7 @@ namespace DeathCertificate
             // radioButton25
             // 
             this.radioButton25.AutoSize = true;
+            this.radioButton25.Checked = true;
             this.radioButton25.Location = new System.Drawing.Point(5, 8);
             this.radioButton25.Name = "radioButton25";
             this.radioButton25.Size = new System.Drawing.Size(52, 20);
@@ -1781,6 +1787,7 @@ namespace DeathCertificate
             // radioButton23
             // 
             this.radioButton23.AutoSize = true;
+            this.radioButton23.Checked = true;
             this.radioButton23.Location = new System.Drawing.Point(20, 30);
             this.radioButton23.Name = "radioButton23";
             this.radioButton23.Size = new System.Drawing.Size(132, 20);

@@ -42,9 +42,9 @@ namespace DeathCertificate.Tests
             return f;
         }
 
-        static string PdfText(string file)
+        static string PdfText(string file, string options = "")
         {
-            Process p = Process.Start(new ProcessStartInfo("pdftotext", "-enc UTF-8 \"" + file + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+            Process p = Process.Start(new ProcessStartInfo("pdftotext", options + " -enc UTF-8 \"" + file + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
             string text = p.StandardOutput.ReadToEnd();
             p.WaitForExit();
             return text;
@@ -73,14 +73,29 @@ namespace DeathCertificate.Tests
             Assert.Equal("attached", System.Text.Encoding.ASCII.GetString(PdfReader.GetStreamBytes((PrStream)annot.GetAsDict(PdfName.Fs).GetAsDict(new PdfName("EF")).GetAsStream(PdfName.F))));
             reader.Close();
             string text = PdfText(pdf);
+            Assert.DoesNotContain("✔", text);
             foreach (string expected in new[] { "死亡届", "山田", "肺炎", "脳梗塞", "別添参照", "死亡診断情報提供書", "1/2", "2/2" })
             {
                 Assert.Contains(expected, text);
             }
         }
 
+        /// <summary>With the name transcribed (template2), page 1 keeps the mark of the sex entered only.</summary>
         [Fact]
-        public void OutputSavesTheCertificateAndAReopenedOneReplacesItsRow()
+        public void NotificationPageMarksOnlyTheSexEntered()
+        {
+            AppSettings s = TestEnv.ResetSettings(a => { a.hpkiApp = "/bin/true"; a.PrintTodoke = true; a.PrintTodokeTenki = true; });
+            string pdf = Path.Combine(s.PdfFolder, DateTime.Now.ToString("yyyyMMdd") + "_山田花子_死亡診断書.pdf");
+            foreach (string[] sex in new[] { new[] { "女", "男", "✔ 女" }, new[] { "男", "✔ 男", "女" }, new[] { "", "男", "女" } })
+            {
+                new Ui().Run(() => Output(f => Box(f, 3).Text = sex[0]).Close());
+                string box = PdfText(pdf, "-f 1 -l 1 -x 430 -y 220 -W 100 -H 20");
+                Assert.Equal(new[] { sex[1], sex[2] }, box.Split(new[] { '\n', '\f' }, StringSplitOptions.RemoveEmptyEntries));
+            }
+        }
+
+        [Fact]
+        public void OutputSavesTheCertificateAndAReopenedOneKeepsItsChoicesAndReplacesItsRow()
         {
             AppSettings s = TestEnv.ResetSettings(a => { a.hpkiApp = "/bin/true"; a.MicanCon = true; });
             Program.sPatientID = "1003";
@@ -88,7 +103,7 @@ namespace DeathCertificate.Tests
             int id = 0;
             new Ui().Run(() =>
             {
-                FormCertificate f = Output(c => { Check(c, 2); Box(c, 1).Text = "保存　試験"; });
+                FormCertificate f = Output(c => { Check(c, 2); Box(c, 1).Text = "保存　試験"; Check(c, 11); Box(c, 32).Text = "虫垂切除術"; });
                 id = f.pDocID;
                 f.Close();
                 f = new FormCertificate();
@@ -98,14 +113,17 @@ namespace DeathCertificate.Tests
                 Assert.Equal("保存　試験", Box(f, 1).Text);
                 Assert.Equal("肺炎", Box(f, 16).Text);
                 Assert.Equal("I63.9", Box(f, 23).Text);
-                Assert.True(TestEnv.Get<RadioButton>(f, "radioButton2").Checked);
+                foreach (int n in new[] { 2, 11, 13, 23 })
+                {
+                    Assert.True(TestEnv.Get<RadioButton>(f, "radioButton" + n).Checked);
+                }
                 TestEnv.Get<CheckBox>(f, "checkBox5").Checked = true;
                 TestEnv.Click(f, "roundButton79");
                 Assert.NotEqual(id, f.pDocID);
                 id = f.pDocID;
                 f.Close();
             });
-            Assert.True(File.Exists(Path.Combine(s.PdfFolder, DateTime.Now.ToString("yyyyMMdd") + "_保存試験_死体検案書.pdf")));
+            Assert.Contains("虫垂切除術", PdfText(Path.Combine(s.PdfFolder, DateTime.Now.ToString("yyyyMMdd") + "_保存試験_死体検案書.pdf")));
             System.Data.DataTable rows = TestEnv.Query(TestEnv.ProgramDb, "SELECT ID, CREATERID, DOCTYPE, NAME, DIED_BYOMEI2, PTID FROM DOCUMENT WHERE NAME = '保存　試験'");
             Assert.Equal(1, rows.Rows.Count);
             Assert.Equal(new object[] { id, 1, 1, "保存　試験", "脳梗塞", "1003" }, rows.Rows[0].ItemArray);
