@@ -96,6 +96,7 @@ namespace DeathCertificate
 			// This uses the outer Width and Height, so the clipped shape includes the border and
 			// caption.
 			this.Region = new Region(gh);
+			gh.Dispose();
 		}
 		#endregion
 
@@ -106,7 +107,7 @@ namespace DeathCertificate
 			// Enter acts as Tab (Shift+Enter as Shift+Tab), except in the text boxes named here,
 			// where Enter keeps its normal behaviour. The check is by control name, so renaming
 			// one of them in a subclass form changes its behaviour.
-			if (e.KeyCode == Keys.Enter && this.ActiveControl.Name != "textBox16" && this.ActiveControl.Name != "textBox17" && this.ActiveControl.Name != "textBox18" && this.ActiveControl.Name != "textBox19" && this.ActiveControl.Name != "textBox30" && this.ActiveControl.Name != "textBox32" && this.ActiveControl.Name != "textBox33" && this.ActiveControl.Name != "textBox45" && this.ActiveControl.Name != "textBox35" && this.ActiveControl.Name != "textBox40" && this.ActiveControl.Name != "textBox41" && this.ActiveControl.Name != "textBoxSiin1" && this.ActiveControl.Name != "textBoxSiin2" && this.ActiveControl.Name != "textBoxSiin3" && this.ActiveControl.Name != "textBoxSiin4")
+			if (e.KeyCode == Keys.Enter && this.ActiveControl != null && this.ActiveControl.Name != "textBox16" && this.ActiveControl.Name != "textBox17" && this.ActiveControl.Name != "textBox18" && this.ActiveControl.Name != "textBox19" && this.ActiveControl.Name != "textBox30" && this.ActiveControl.Name != "textBox32" && this.ActiveControl.Name != "textBox33" && this.ActiveControl.Name != "textBox45" && this.ActiveControl.Name != "textBox35" && this.ActiveControl.Name != "textBox40" && this.ActiveControl.Name != "textBox41" && this.ActiveControl.Name != "textBoxSiin1" && this.ActiveControl.Name != "textBoxSiin2" && this.ActiveControl.Name != "textBoxSiin3" && this.ActiveControl.Name != "textBoxSiin4")
 			{
 				// (2022/1/28)RoundButtonの際にはTabキーが効かないとする
 				Type cType = this.ActiveControl.GetType();
@@ -188,113 +189,119 @@ namespace DeathCertificate
 			XmlReader reader = null;
 			XmlReaderSettings settings = null;
 
-			fs = new FileStream(sSetFile, FileMode.Open);
-			settings = new XmlReaderSettings();
-			settings.IgnoreComments = true;
-			settings.IgnoreWhitespace = true;
-			reader = XmlReader.Create(fs, settings);
-			
-			// Elements are handled in file order. isNetwork must come before NetworkIP and
-			// NetworkFolder or they are ignored, and NetworkIP must come before NetworkFolder or
-			// the path starts with ":". If isNetwork is false, reading stops, so a DataFolder
-			// placed after it is never seen.
-			while (reader.Read())
+			fs = new FileStream(sSetFile, FileMode.Open, FileAccess.Read);
+			try
 			{
-				if (reader.NodeType == XmlNodeType.Element)
+				settings = new XmlReaderSettings();
+				settings.IgnoreComments = true;
+				settings.IgnoreWhitespace = true;
+				reader = XmlReader.Create(fs, settings);
+			
+				// Elements are handled in file order. isNetwork must come before NetworkIP and
+				// NetworkFolder or they are ignored, and NetworkIP must come before NetworkFolder or
+				// the path starts with ":". If isNetwork is false, reading stops, so a DataFolder
+				// placed after it is never seen.
+				while (reader.Read())
 				{
-					if (reader.Name == "DataFolder")
+					if (reader.NodeType == XmlNodeType.Element)
 					{
-						reader.MoveToElement();
-						if (reader.Read())
+						if (reader.Name == "DataFolder")
 						{
-							if (reader.HasValue)
-							{
-								string sPath = reader.Value.ToString();
-								if (sPath != "")
-								{
-									if (System.IO.Directory.Exists(sPath))
-									{
-										// For a local folder C:\MICAN_DATA, this gives
-										// C:\MICAN_DATA\db\DCRDB.FDB. The folder must exist, or
-										// ret stays false.
-										_db_path = sPath + "\\" + DB_DIR + DB_FILE;
-										ret = true;
-									}
-								}
-							}
-						}
-					}
-					else if (reader.Name == "isNetwork")
-					{
-						reader.MoveToElement();
-						if (reader.Read())
-						{
-							if (reader.HasValue)
-							{
-								try
-								{
-									IsNetwork = Boolean.Parse(reader.Value.ToString());
-									if (!IsNetwork)
-									{
-										break;
-									}
-								}
-								catch
-								{
-								}
-							}
-						}
-					}
-					else if (reader.Name == "NetworkIP")
-					{
-						reader.MoveToElement();
-						if (reader.Read())
-						{
-							if (IsNetwork)
+							reader.MoveToElement();
+							if (reader.Read())
 							{
 								if (reader.HasValue)
 								{
-									_NetworkIP = reader.Value.ToString();
+									string sPath = reader.Value.ToString();
+									if (sPath != "")
+									{
+										if (System.IO.Directory.Exists(sPath))
+										{
+											// For a local folder C:\MICAN_DATA, this gives
+											// C:\MICAN_DATA\db\DCRDB.FDB. The folder must exist, or
+											// ret stays false.
+											_db_path = sPath + "\\" + DB_DIR + DB_FILE;
+											ret = true;
+										}
+									}
 								}
 							}
 						}
-					}
-					else if (reader.Name == "NetworkFolder")
-					{
-						reader.MoveToElement();
-						if (reader.Read())
+						else if (reader.Name == "isNetwork")
 						{
-							if (reader.HasValue)
+							reader.MoveToElement();
+							if (reader.Read())
 							{
-								string sPath = reader.Value.ToString();
+								if (reader.HasValue)
+								{
+									try
+									{
+										IsNetwork = Boolean.Parse(reader.Value.ToString());
+										if (!IsNetwork)
+										{
+											break;
+										}
+									}
+									catch
+									{
+									}
+								}
+							}
+						}
+						else if (reader.Name == "NetworkIP")
+						{
+							reader.MoveToElement();
+							if (reader.Read())
+							{
 								if (IsNetwork)
 								{
 									if (reader.HasValue)
 									{
-										_NetworkFolder = reader.Value.ToString();
+										_NetworkIP = reader.Value.ToString();
+									}
+								}
+							}
+						}
+						else if (reader.Name == "NetworkFolder")
+						{
+							reader.MoveToElement();
+							if (reader.Read())
+							{
+								if (reader.HasValue)
+								{
+									string sPath = reader.Value.ToString();
+									if (IsNetwork)
+									{
+										if (reader.HasValue)
+										{
+											_NetworkFolder = reader.Value.ToString();
 
-										_db_path = _NetworkIP + ":" + _NetworkFolder + "\\" + DB_DIR + DB_FILE;
-										ret = true;
-										break;
+											_db_path = _NetworkIP + ":" + _NetworkFolder + "\\" + DB_DIR + DB_FILE;
+											ret = true;
+											break;
+										}
 									}
 								}
 							}
 						}
 					}
+					reader.MoveToElement();
 				}
-				reader.MoveToElement();
+			}
+			finally
+			{
+				// The file is closed even when it holds broken XML and the reader throws.
+				fs.Close();
 			}
 
 			// The string is built even when ret is false. In that case Database holds whatever
 			// path was last set, possibly empty.
 			_mican_connectionString = "DataSource=localhost" + ";" 
 				+ "Database=" + _db_path + ";" 
-								+ "User=SYSDBA" + ";" 
-								+ "Password=masterkey" + ";" 
+								+ "User=" + sd.appSettings.MicanDBUser + ";" 
+								+ "Password=" + sd.appSettings.MicanDBPassword + ";" 
 								+ "Dialect=3" + ";" 
 								+ "Character Set=UTF8";
-
-			fs.Close();
 
 			return ret;
 		}
@@ -333,102 +340,108 @@ namespace DeathCertificate
 			XmlReader reader = null;
 			XmlReaderSettings settings = null;
 
-			fs = new FileStream(sSetFile, FileMode.Open);
-			settings = new XmlReaderSettings();
-			settings.IgnoreComments = true;
-			settings.IgnoreWhitespace = true;
-			reader = XmlReader.Create(fs, settings);
-			
-			while (reader.Read())
+			fs = new FileStream(sSetFile, FileMode.Open, FileAccess.Read);
+			try
 			{
-				if (reader.NodeType == XmlNodeType.Element)
+				settings = new XmlReaderSettings();
+				settings.IgnoreComments = true;
+				settings.IgnoreWhitespace = true;
+				reader = XmlReader.Create(fs, settings);
+			
+				while (reader.Read())
 				{
-					if (reader.Name == "DataFolder")
+					if (reader.NodeType == XmlNodeType.Element)
 					{
-						reader.MoveToElement();
-						if (reader.Read())
+						if (reader.Name == "DataFolder")
 						{
-							if (reader.HasValue)
-							{
-								strDataFolder = reader.Value.ToString();
-								if (strDataFolder != "")
-								{
-									if (System.IO.Directory.Exists(strDataFolder))
-									{
-										// This is the same path rule as CHeckDB, with the db
-										// directory written out instead of DB_DIR.
-										sMicanFDB = strDataFolder + "\\db\\" + DB_FILE;
-									}
-								}
-							}
-						}
-					}
-					else if (reader.Name == "isNetwork")
-					{
-						reader.MoveToElement();
-						if (reader.Read())
-						{
-							if (reader.HasValue)
-							{
-								try
-								{
-									IsNetwork = Boolean.Parse(reader.Value.ToString());
-									if (!IsNetwork)
-									{
-										break;
-									}
-								}
-								catch
-								{
-								}
-							}
-						}
-					}
-					else if (reader.Name == "NetworkIP")
-					{
-						reader.MoveToElement();
-						if (reader.Read())
-						{
-							if (IsNetwork)
+							reader.MoveToElement();
+							if (reader.Read())
 							{
 								if (reader.HasValue)
 								{
-									NetIP = reader.Value.ToString();
+									strDataFolder = reader.Value.ToString();
+									if (strDataFolder != "")
+									{
+										if (System.IO.Directory.Exists(strDataFolder))
+										{
+											// This is the same path rule as CHeckDB, with the db
+											// directory written out instead of DB_DIR.
+											sMicanFDB = strDataFolder + "\\db\\" + DB_FILE;
+										}
+									}
 								}
 							}
 						}
-					}
-					else if (reader.Name == "NetworkFolder")
-					{
-						reader.MoveToElement();
-						if (reader.Read())
+						else if (reader.Name == "isNetwork")
 						{
-							if (reader.HasValue)
+							reader.MoveToElement();
+							if (reader.Read())
 							{
-								string sPath = reader.Value.ToString();
+								if (reader.HasValue)
+								{
+									try
+									{
+										IsNetwork = Boolean.Parse(reader.Value.ToString());
+										if (!IsNetwork)
+										{
+											break;
+										}
+									}
+									catch
+									{
+									}
+								}
+							}
+						}
+						else if (reader.Name == "NetworkIP")
+						{
+							reader.MoveToElement();
+							if (reader.Read())
+							{
 								if (IsNetwork)
 								{
 									if (reader.HasValue)
 									{
-										NetFolder = reader.Value.ToString();
-										sMicanFDB = NetIP + ":" + NetFolder + "\\db\\" + DB_FILE;
-										break;
+										NetIP = reader.Value.ToString();
+									}
+								}
+							}
+						}
+						else if (reader.Name == "NetworkFolder")
+						{
+							reader.MoveToElement();
+							if (reader.Read())
+							{
+								if (reader.HasValue)
+								{
+									string sPath = reader.Value.ToString();
+									if (IsNetwork)
+									{
+										if (reader.HasValue)
+										{
+											NetFolder = reader.Value.ToString();
+											sMicanFDB = NetIP + ":" + NetFolder + "\\db\\" + DB_FILE;
+											break;
+										}
 									}
 								}
 							}
 						}
 					}
+					reader.MoveToElement();
 				}
-				reader.MoveToElement();
 			}
-
-			fs.Close();
+			finally
+			{
+				// The file is closed even when it holds broken XML and the reader throws.
+				fs.Close();
+			}
 
 
 			retConnection = "DataSource=localhost" + ";" 
 				+ "Database=" + sMicanFDB + ";" 
-					+ "User=SYSDBA" + ";" 
-					+ "Password=masterkey" + ";" 
+					+ "User=" + sd.appSettings.MicanDBUser + ";" 
+					+ "Password=" + sd.appSettings.MicanDBPassword + ";" 
 					+ "Dialect=3" + ";" 
 					+ "Character Set=UTF8";
 		

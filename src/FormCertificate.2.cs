@@ -53,6 +53,7 @@ namespace DeathCertificate
                     // true centre.
                     System.Drawing.Rectangle dr = new System.Drawing.Rectangle(5, 10, sz.Width + 1, sz.Height + 1);
                     TextRenderer.DrawText(graphics, text, fonttodraw, dr, System.Drawing.Color.Black, System.Drawing.Color.White, flags);
+                    fonttodraw.Dispose();
 
                     // iTextSharp loads the image from a file here, so the bitmap goes through a
                     // temporary BMP that is deleted once it has been added to the page.
@@ -166,11 +167,17 @@ namespace DeathCertificate
                 string sQuery = "DELETE FROM DOCUMENT WHERE ID=" + pDocID.ToString();
                FbCommand cmd = new FbCommand(sQuery, fcon);
                 cmd.ExecuteNonQuery();
-                fcon.Close();
             }
             catch (Exception ex)
             {
                 Log.Write(MethodBase.GetCurrentMethod().Name, ex);
+            }
+            finally
+            {
+                if (fcon != null)
+                {
+                    fcon.Close();
+                }
             }
 
 
@@ -475,12 +482,18 @@ namespace DeathCertificate
                     // handles.
                     pDocID = (int)resultInf.Tables[0].Rows[0][0];
                 }
-                fcon.Close();
             }
             catch (Exception ex)
             {
                 Log.Write(MethodBase.GetCurrentMethod().Name, ex, sQuery);
                 MessageBox.Show("データ登録時にエラーが発生しました。\r\n詳細はログファイルをご確認ください\r\n" + ex.Message);
+            }
+            finally
+            {
+                if (fcon != null)
+                {
+                    fcon.Close();
+                }
             }
         }
 
@@ -784,14 +797,18 @@ namespace DeathCertificate
                     textBox57.Text = resultInf.Tables[0].Rows[0][74].ToString();
                     textBox58.Text = resultInf.Tables[0].Rows[0][75].ToString();
                 }
-
-
-                fcon.Close();
             }
             catch (Exception ex)
             {
                 Log.Write(MethodBase.GetCurrentMethod().Name, ex);
                 MessageBox.Show("データ読込時にエラーが発生しました。\r\n詳細はログファイルをご確認ください\r\n" + ex.Message);
+            }
+            finally
+            {
+                if (fcon != null)
+                {
+                    fcon.Close();
+                }
             }
         }
 

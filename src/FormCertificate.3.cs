@@ -57,7 +57,11 @@ namespace DeathCertificate
                 return;
             }
             //IMEがオフの場合は終了
-            if (textBox1.ImeMode == ImeMode.Off) return;
+            if (textBox1.ImeMode == ImeMode.Off)
+            {
+                ImmReleaseContext(textBox1.Handle, hIMC);
+                return;
+            }
 
             try
             {
@@ -415,13 +419,19 @@ namespace DeathCertificate
                 }
                 int m2 = d2.Month;
                 int m1 = baseDate.Month;
+                // A month is only full once the day of birth is reached, so before that day the
+                // death month counts one less. Born on March 15, a death on March 10 gives 11 months.
+                if (d2.Day < baseDate.Day)
+                {
+                    m2--;
+                }
                 // When the death month is earlier in the year than the birth month, 12 is added
                 // first. A birth in March and a death in January give 13 - 3 = 10 months.
                 if (m2 < m1)
                 {
                     m2 += 12;
                 }
-                // When the two months are the same, the months part is left out and only "N歳" is
+                // When no months are left over, the months part is left out and only "N歳" is
                 // returned.
                 if (m2 != m1)
                 {
@@ -493,10 +503,15 @@ namespace DeathCertificate
                 reader.Close();
                 writer.Close();
                 // The temporary file is deleted only once the output is fully written. If anything
-                // throws, the empty catch swallows it and the temporary file stays on disk.
+                // throws, the error goes on to the caller, which reports it and removes the
+                // temporary files.
                 File.Delete(sTempFile);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                Log.Write(MethodBase.GetCurrentMethod().Name, ex);
+                throw;
+            }
         }
 
 
@@ -544,12 +559,14 @@ namespace DeathCertificate
                 SetDoc sd = new SetDoc();
                 sd.ReLoad();
                 // MarkPos chooses the corner: 1 is bottom left, 2 is top right, 3 is bottom right,
-                // and any other value is top left. Each icon is 15 by 15 points.
+                // and any other value is top left. Each icon is 15 by 15 points. From a top corner
+                // the icons go down the page, from a bottom corner up.
                 switch(sd.appSettings.MarkPos)
                 {
                     case 1:
                         iTop=10;
                         iLeft=5;
+                        pos = 20;
                         break;
                     case 2:
                         iTop=820;
@@ -559,6 +576,7 @@ namespace DeathCertificate
                     case 3:
                         iTop=10;
                         iLeft=575;
+                        pos = 20;
                         break;
                     default:
                         iTop=820;
@@ -587,7 +605,7 @@ namespace DeathCertificate
                     // label.
                     if (st.Trim() == "") st = MidB(Path.GetFileName(fileName), 1);
 
-                    // Each later file is moved down by pos times its index. With iTop = 820 and
+                    // Each later file is moved by pos times its index. With iTop = 820 and
                     // pos = -20, the third file (i = 2) gets a rectangle from y = 780 to 795.
                     PdfAnnotation desc2 = PdfAnnotation.CreateFileAttachment(stamper.Writer, new iTextSharp.text.Rectangle(iLeft, iTop + pos * i, iLeft+15, iTop+15+pos*i), st, fs);
 
@@ -627,6 +645,7 @@ namespace DeathCertificate
             catch(Exception ex)
             {
                 Log.Write(MethodBase.GetCurrentMethod().Name, ex);
+                MessageBox.Show("ファイル添付に失敗しました。\r\n詳細はログファイルをご確認ください。");
             }
         }
 
@@ -1086,12 +1105,18 @@ namespace DeathCertificate
                     textBox10.Text = GetWareki(sBirth);
 
                 }
-                cn.Close();
             }
             catch (Exception ex)
             {
                 Log.Write(MethodBase.GetCurrentMethod().Name, ex);
                 MessageBox.Show("データ読込時にエラーが発生しました。\r\n詳細はログファイルをご確認ください\r\n" + ex.Message);
+            }
+            finally
+            {
+                if (cn != null)
+                {
+                    cn.Close();
+                }
             }
         }
 

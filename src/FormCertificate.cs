@@ -1372,7 +1372,8 @@ namespace DeathCertificate
                     // With signing enabled and a tool configured, the tool receives the optional
                     // certificate argument followed by the quoted output path. Otherwise the PDF
                     // is opened with its associated application. In both cases WaitForExit blocks
-                    // the form until that process ends.
+                    // the form until that process ends, unless a viewer that was already running
+                    // took the file and no process came back.
                     if (checkBox5.Checked && sd.appSettings.hpkiApp != "")
                     {
                         if (sd.appSettings.hpkiCert.Length > 0)
@@ -1389,7 +1390,10 @@ namespace DeathCertificate
                     else
                     {
                         System.Diagnostics.Process p = System.Diagnostics.Process.Start(pdfFileName);
-                        p.WaitForExit();
+                        if (p != null)
+                        {
+                            p.WaitForExit();
+                        }
                     }
 
                 }

@@ -110,6 +110,7 @@ namespace DeathCertificate
             frmCer.pDocID = 0;
             this.Visible = false;
             frmCer.ShowDialog();
+            frmCer.Dispose();
             this.Visible = true;
         }
 

@@ -16,8 +16,12 @@ namespace DeathCertificate
         public string HospAddr2 = "";           // 医療機関住所２
         public string DBServer = "localhost";   // データベースサーバー
         public string DBFile = Path.Combine(Application.StartupPath, "db", "DEATHCERTIFICATE.FDB");  // データベースファイル
+        public string DBUser = "SYSDBA";        // データベース ユーザー
+        public string DBPassword = "masterkey"; // データベース パスワード
         public bool MicanCon = false;           // 電子カルテ連携
         public string MicanFDB = "";            // 電子カルテ データフォルダ
+        public string MicanDBUser = "SYSDBA";   // 電子カルテ・カルテDB ユーザー
+        public string MicanDBPassword = "masterkey";    // 電子カルテ・カルテDB パスワード
         public bool QuarivoCon = false;         // カルテDB 死亡フラグ連携
         public string QuarivoFDB = "";          // カルテDB データフォルダ
         public int MenuTop = -1;
@@ -95,8 +99,8 @@ namespace DeathCertificate
             {
                 return "DataSource=" + appSettings.DBServer + ";"
                     + "Database=" + appSettings.DBFile + ";"
-                    + "User=SYSDBA" + ";"
-                    + "Password=masterkey" + ";"
+                    + "User=" + appSettings.DBUser + ";"
+                    + "Password=" + appSettings.DBPassword + ";"
                     + "Dialect=3" + ";"
                     + "Character Set=UTF8";
             }

@@ -60,6 +60,7 @@ namespace DeathCertificate.Tests
             {
                 Check(f, 11);
                 Check(f, 12);
+                Box(f, 12).Text = "平成 31年 4月 5日";
                 Box(f, 32).Text = string.Join("\r\n", new string[90]).Replace("\r\n", "所見\r\n");
                 TestEnv.Get<ArrayList>(f, "sAddTempFiles").Add(attach);
                 TestEnv.Set(f, "bAddTemp", true);
@@ -74,7 +75,7 @@ namespace DeathCertificate.Tests
             reader.Close();
             string text = PdfText(pdf);
             Assert.DoesNotContain("✔", text);
-            foreach (string expected in new[] { "死亡届", "山田", "肺炎", "脳梗塞", "別添参照", "死亡診断情報提供書", "1/2", "2/2" })
+            foreach (string expected in new[] { "死亡届", "山田", "肺炎", "脳梗塞", "別添参照", "死亡診断情報提供書", "83歳11ヶ月", "1/2", "2/2" })
             {
                 Assert.Contains(expected, text);
             }
@@ -135,9 +136,21 @@ namespace DeathCertificate.Tests
             TestEnv.ResetSettings(a => { a.hpkiApp = "/bin/true"; a.MicanCon = true; a.QuarivoCon = true; });
             TestEnv.Exec(TestEnv.KarteDb, "UPDATE PATIENT_SUB2 SET DEATH_KBN = '0' WHERE PTID = '1002'");
             Program.sPatientID = "1002";
-            new Ui().Run(() => Output(f => { }).Close());
+            // The records system and the karte hold their settings.config open for reading only.
+            using (new FileStream(Path.Combine(TestEnv.MicanFolder, "settings.config"), FileMode.Open, FileAccess.Read, FileShare.Read))
+            using (new FileStream(Path.Combine(TestEnv.KarteFolder, "settings.config"), FileMode.Open, FileAccess.Read, FileShare.Read))
+            {
+                new Ui().Run(() => Output(f => { }).Close());
+            }
             Assert.Equal("1", TestEnv.Query(TestEnv.KarteDb, "SELECT DEATH_KBN FROM PATIENT_SUB2 WHERE PTID = '1002'").Rows[0][0]);
             Assert.Equal("0", TestEnv.Query(TestEnv.KarteDb, "SELECT DEATH_KBN FROM PATIENT_SUB2 WHERE PTID = '1001'").Rows[0][0]);
+
+            // The karte's database is reached with the user and password of the settings.
+            TestEnv.ResetSettings(a => { a.hpkiApp = "/bin/true"; a.QuarivoCon = true; a.MicanDBPassword = "wrong"; });
+            TestEnv.Exec(TestEnv.KarteDb, "UPDATE PATIENT_SUB2 SET DEATH_KBN = '0' WHERE PTID = '1002'");
+            Program.sPatientID = "1002";
+            new Ui().OnMessage(DialogResult.OK).Run(() => Output(f => { }).Close());
+            Assert.Equal("0", TestEnv.Query(TestEnv.KarteDb, "SELECT DEATH_KBN FROM PATIENT_SUB2 WHERE PTID = '1002'").Rows[0][0]);
         }
 
         [Fact]

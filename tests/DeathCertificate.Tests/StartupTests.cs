@@ -81,6 +81,19 @@ namespace DeathCertificate.Tests
                 Assert.Equal("山田　一郎", menu.pDoctorName);
                 menu.Close();
             });
+
+            // The records system's database is reached with the user and password of the settings.
+            TestEnv.ResetSettings(s => { s.MicanCon = true; s.MicanDBPassword = "wrong"; });
+            Program.sUserID = "5";
+            Ui ui = new Ui().OnMessage(DialogResult.OK);
+            ui.Run(() =>
+            {
+                FormMenu menu = new FormMenu();
+                menu.Show();
+                Assert.Null(menu.pLoginUser);
+                menu.Close();
+            });
+            Assert.StartsWith("MI_CANのDBに接続できません：", ui.Messages[0]);
         }
     }
 }
