@@ -24,7 +24,7 @@ namespace DeathCertificate
 		public bool pLogin = false;
 		public string pLoginUser;
 		public int pLoginUserID = 0;
-		public string pLoginUserRoll;
+		public string pLoginUserRole;
 
 		public string pDoctorName;
 		public int pDocID = 0;
@@ -151,18 +151,18 @@ namespace DeathCertificate
 		{
 			toForm.pLoginUser		= fromForm.pLoginUser;
 			toForm.pLoginUserID		= fromForm.pLoginUserID;
-			toForm.pLoginUserRoll	= fromForm.pLoginUserRoll;
+			toForm.pLoginUserRole	= fromForm.pLoginUserRole;
 			toForm.pDoctorName		= fromForm.pDoctorName;
 			toForm.pLogin			= fromForm.pLogin;
 		}
 		#endregion
 
-		#region CHeckDB データベース接続確認
+		#region CheckDB データベース接続確認
 		/// <summary>
 		/// データベース接続確認
 		/// </summary>
 		/// <returns>true : データベース接続OK</returns>
-		protected bool CHeckDB()
+		protected bool CheckDB()
 		{
 			bool ret = false;
 			bool IsNetwork = false;
@@ -364,7 +364,7 @@ namespace DeathCertificate
 									{
 										if (System.IO.Directory.Exists(strDataFolder))
 										{
-											// This is the same path rule as CHeckDB, with the db
+											// This is the same path rule as CheckDB, with the db
 											// directory written out instead of DB_DIR.
 											sMicanFDB = strDataFolder + "\\db\\" + DB_FILE;
 										}

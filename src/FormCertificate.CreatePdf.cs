@@ -17,7 +17,7 @@ namespace DeathCertificate
         /// then draws strike-throughs, option circles and an optional findings attachment. Pass
         /// three adds page numbers and optional attached files. Only the finished file is copied
         /// into the output folder. Early returns (missing template, cancelled folder dialog, a
-        /// failed PDF pass) skip the SaveDocument and UodateDeathKbn calls at the end.
+        /// failed PDF pass) skip the SaveDocument and UpdateDeathKbn calls at the end.
         /// </summary>
         private void CreateSindanPDF()
         {
@@ -101,7 +101,7 @@ namespace DeathCertificate
                 {
                     pdfFileName = pdfPath + @"\" + datestr + "_" + pdfName + "_死体検案書.pdf";
                 }
-                bool bAddAutoptsy = false;
+                bool bAddAutopsy = false;
                 bool bAddOpe = false;
                 bool bAddAi = false;
                 bool bAddAltInvestigation = false;
@@ -114,7 +114,7 @@ namespace DeathCertificate
                 }
                 if (radioButton16.Checked && radioButton14.Checked)
                 {
-                    bAddAutoptsy = true;
+                    bAddAutopsy = true;
                 }
                 if (radioButton30.Checked && radioButton28.Checked)
                 {
@@ -312,9 +312,9 @@ namespace DeathCertificate
                 }
                 // The two values are joined with two ASCII spaces. If both are empty, the field
                 // still receives those two spaces.
-                string sinsatyouheitime = textBox47.Text.Trim() + "  " + textBox46.Text.Trim();
+                string strInjuryTime = textBox47.Text.Trim() + "  " + textBox46.Text.Trim();
                 fields.SetFieldProperty("傷害が発生した時", "textfont", baseFont, null);
-                fields.SetField("傷害が発生した時", sinsatyouheitime, sinsatyouheitime);
+                fields.SetField("傷害が発生した時", strInjuryTime, strInjuryTime);
                 if (radioButton48.Checked)
                 {
                     fields.SetFieldProperty("その他", "textfont", baseFont, null);
@@ -673,7 +673,7 @@ namespace DeathCertificate
                     // The attachment page is added when any section qualifies. It starts with a
                     // frame from 20 to 575 across and 30 to 785 up, header rows at 760, 735 and
                     // 710, and column dividers placed to match the labels drawn next.
-                    if ((((bAddOpe || bAddAutoptsy) || bAddAi) || bAddAltInvestigation))
+                    if ((((bAddOpe || bAddAutopsy) || bAddAi) || bAddAltInvestigation))
                     {
                         document.NewPage();
                         directContent.MoveTo(20f, 785f);
@@ -778,16 +778,16 @@ namespace DeathCertificate
                         directContent.ShowTextAligned(1, this.textBox10.Text, 380f, 769f, 0f);
                         // Age falls back to the age box when GetAge2 returns empty. "歳" is
                         // appended unless already present, so "45" prints as "45歳".
-                        string sDeatAge = GetAge2();
-                        if(sDeatAge == "")
+                        string sDeathAge = GetAge2();
+                        if(sDeathAge == "")
                         {
-                            sDeatAge = textBox4.Text;
+                            sDeathAge = textBox4.Text;
                         }
-                        if(sDeatAge.IndexOf("歳")<0)
+                        if(sDeathAge.IndexOf("歳")<0)
                         {
-                            sDeatAge = sDeatAge + "歳";
+                            sDeathAge = sDeathAge + "歳";
                         }
-                        directContent.ShowTextAligned(1, sDeatAge, 505f, 769f, 0f);
+                        directContent.ShowTextAligned(1, sDeathAge, 505f, 769f, 0f);
                         directContent.EndText();
 
                         directContent.BeginText();
@@ -909,7 +909,7 @@ namespace DeathCertificate
                             }
                             nowY -= 10;
                         }
-                        if(bAddAutoptsy)
+                        if(bAddAutopsy)
                         {
                             // A section that would start at or below 50 moves to a fresh framed
                             // page so its heading is not stranded at the bottom.
@@ -1043,7 +1043,7 @@ namespace DeathCertificate
 
                             string to = "";
                             string by = "";
-                            string ten = "";
+                            string date = "";
 
                             if (this.textBox37.Text != "")
                             {
@@ -1080,10 +1080,10 @@ namespace DeathCertificate
                                 string line1 = "";
                                 string line2 = "";
                                 CutLineSize(this.textBox36.Text.Trim(), 150, baseFont2, 9, out line1, out line2);
-                                ten = "　実施日：" + line1;
+                                date = "　実施日：" + line1;
                             }
 
-                            directContent.ShowTextAligned(2, by + ten, 560f, nowY, 0f);
+                            directContent.ShowTextAligned(2, by + date, 560f, nowY, 0f);
 
                             nowY -= 20;
                             directContent.ShowTextAligned(0, "所見", 38f, nowY, 0f);
@@ -1165,16 +1165,16 @@ namespace DeathCertificate
                             directContent.BeginText();
                             directContent.SetFontAndSize(baseFont2, 9f);
 
-                            string ten = "";
+                            string date = "";
                             if (this.textBox42.Text != "")
                             {
-                                ten = "　実施日：" + this.textBox42.Text;                                
+                                date = "　実施日：" + this.textBox42.Text;                                
                             }
                             // This section has two bodies, tests performed and findings, each with
                             // its own label. The findings label is placed 20 points below wherever
                             // the first body ended.
                             directContent.ShowTextAligned(0, "死因究明検査", 32f, nowY, 0f);
-                            directContent.ShowTextAligned(2, ten, 560f, nowY, 0f);
+                            directContent.ShowTextAligned(2, date, 560f, nowY, 0f);
 
                             nowY -= 20;
                             directContent.ShowTextAligned(0, "実施検査", 38f, nowY, 0f);
@@ -1409,7 +1409,7 @@ namespace DeathCertificate
             {
                 // Errors before or after the inner pass, such as a locked template or temp file,
                 // end up here. Unlike the early returns, this path continues to SaveDocument and
-                // UodateDeathKbn.
+                // UpdateDeathKbn.
                 Log.Write(System.Reflection.MethodBase.GetCurrentMethod().Name, message);
                 MessageBox.Show("PDF作成時にエラーが発生しました。\r\n詳細はログファイルをご確認ください\r\n" + message.Message);
                 if (document != null)
@@ -1420,7 +1420,7 @@ namespace DeathCertificate
             // Saving the record and updating the death status run after every path that did not
             // return early, including the outer catch.
             SaveDocument();
-            UodateDeathKbn();
+            UpdateDeathKbn();
         }
     }
 }

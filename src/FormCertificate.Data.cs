@@ -500,7 +500,7 @@ namespace DeathCertificate
         /// <summary>
         /// カルテDB 死亡フラグ更新
         /// </summary>
-        private void UodateDeathKbn()
+        private void UpdateDeathKbn()
         {
             if (sd.appSettings.QuarivoCon)
             {
@@ -1029,8 +1029,8 @@ namespace DeathCertificate
                 sDataString = "";
                 sNewLineString = "";
 
-                Encoding encodingSjis = Encoding.GetEncoding("utf-8");
-                byte[] buffer = encodingSjis.GetBytes(sLineData);
+                Encoding encodingUtf8 = Encoding.GetEncoding("utf-8");
+                byte[] buffer = encodingUtf8.GetBytes(sLineData);
 
                 //元が短い
                 if (iLineLength > buffer.Length)
@@ -1052,7 +1052,7 @@ namespace DeathCertificate
                     }
                     sString = sLineData.Substring(iCurrent, 1);
 
-                    byte[] buffer2 = encodingSjis.GetBytes(sString);
+                    byte[] buffer2 = encodingUtf8.GetBytes(sString);
                     //マルチバイトだった
                     if (buffer2.Length > 1)
                     {

@@ -67,9 +67,9 @@ namespace DeathCertificate
             {
                 // A first call with a null buffer and zero length only asks how big the result
                 // reading string is, so the buffer can be sized before the second call copies it.
-                int Size = ImmGetCompositionString(hIMC, GCS_RESURTREADSTR, null, 0);
+                int Size = ImmGetCompositionString(hIMC, GCS_RESULTREADSTR, null, 0);
                 StringBuilder Comp = new StringBuilder(Size);
-                ImmGetCompositionString(hIMC, GCS_RESURTREADSTR, Comp, Size);
+                ImmGetCompositionString(hIMC, GCS_RESULTREADSTR, Comp, Size);
                 // The length is set to the size the first call reported, so the builder never
                 // keeps more characters than that.
                 Comp.Length = Size;
@@ -658,9 +658,9 @@ namespace DeathCertificate
         public static string MidB(string stTarget, int iStart)
         {
             Encoding enc = System.Text.Encoding.GetEncoding("utf-8");
-            byte[] stTargetSJIS = enc.GetBytes(stTarget);
+            byte[] stTargetBytes = enc.GetBytes(stTarget);
 
-            return enc.GetString(stTargetSJIS, iStart - 1, stTargetSJIS.Length - iStart + 1);
+            return enc.GetString(stTargetBytes, iStart - 1, stTargetBytes.Length - iStart + 1);
         }
 
         /// <summary>
@@ -670,9 +670,9 @@ namespace DeathCertificate
         public static string MidB(string stTarget, int iStart, int iByteSize)
         {
             Encoding enc = System.Text.Encoding.GetEncoding("utf-8");
-            byte[] stTargetSJIS = enc.GetBytes(stTarget);
+            byte[] stTargetBytes = enc.GetBytes(stTarget);
 
-            return enc.GetString(stTargetSJIS, iStart - 1, iByteSize);
+            return enc.GetString(stTargetBytes, iStart - 1, iByteSize);
         }
 
 

@@ -13,15 +13,15 @@ namespace DeathCertificate
         private string KanaFurigana = "";
         // When textBox1 uses this font, CreateSindanPDF fills the PDF with the IVS font.
         private const string IVS_FONT_NAME = "IPAmj明朝";
-        // Connection to the karte database whose death flag UodateDeathKbn sets.
+        // Connection to the karte database whose death flag UpdateDeathKbn sets.
         private string _quarivo_connectionString = "";
         // Files chosen with roundButton78, embedded into the PDF when bAddTemp is true.
         private bool bAddTemp = false;
         private ArrayList sAddTempFiles = new ArrayList();
         private FormManual frmManual;
 
-        // GCS_RESULTREADSTR: the reading of the confirmed composition string.
-        private const int GCS_RESURTREADSTR = 0x0200;
+        // ImmGetCompositionString index: the reading of the confirmed composition string.
+        private const int GCS_RESULTREADSTR = 0x0200;
 
         [DllImport("imm32.dll")]
         private static extern IntPtr ImmGetContext(IntPtr hWnd);
@@ -67,7 +67,7 @@ namespace DeathCertificate
             radioButton50_CheckedChanged(null, EventArgs.Empty);
             radioButton48_CheckedChanged(null, EventArgs.Empty);
 
-            if (sd.appSettings.MicanCon) CHeckDB();
+            if (sd.appSettings.MicanCon) CheckDB();
             if (sd.appSettings.QuarivoCon) _quarivo_connectionString = GetMicanConnectString(sd.appSettings.QuarivoFDB);
 
             if (pDocID != 0)

@@ -60,7 +60,7 @@ namespace DeathCertificate
                 DataRow row = ds.Tables[0].Rows[0];
                 pLoginUserID = (Int32)row[0];
                 pLoginUser = row[1].ToString();
-                pLoginUserRoll = row[3].ToString();
+                pLoginUserRole = row[3].ToString();
                 if (row[4].ToString() == "1")
                 {
                     pDoctorName = row[5].ToString();

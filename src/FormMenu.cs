@@ -67,7 +67,7 @@ namespace DeathCertificate
             }
             else
             {
-                if (CHeckDB())
+                if (CheckDB())
                 {
                     GetMICANUserData();
                     // The menu is shown even if GetMICANUserData found no row or failed; pLogin is
@@ -195,7 +195,7 @@ namespace DeathCertificate
                     }
                     pLoginUser = ds.Tables[0].Rows[0][1].ToString();
                     pLoginUserID = (Int32)ds.Tables[0].Rows[0][0];
-                    pLoginUserRoll = ds.Tables[0].Rows[0][3].ToString();
+                    pLoginUserRole = ds.Tables[0].Rows[0][3].ToString();
                     pLogin = true;
                 }
                 return;

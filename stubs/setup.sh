@@ -31,7 +31,7 @@ fi
 # (b) folders, owned by the server's user
 install -d -o firebird -g firebird "$BASE" "$BASE/MICAN_DATA" "$BASE/KARTE_DATA"
 
-# settings.config of a stand-in folder (elements in the order CHeckDB reads them)
+# settings.config of a stand-in folder (elements in the order CheckDB reads them)
 config() {
     cat > "$1/settings.config" <<XML
 <?xml version="1.0" encoding="utf-8"?>
