@@ -269,7 +269,6 @@ namespace DeathCertificate
 							{
 								if (reader.HasValue)
 								{
-									string sPath = reader.Value.ToString();
 									if (IsNetwork)
 									{
 										if (reader.HasValue)
@@ -414,7 +413,6 @@ namespace DeathCertificate
 							{
 								if (reader.HasValue)
 								{
-									string sPath = reader.Value.ToString();
 									if (IsNetwork)
 									{
 										if (reader.HasValue)

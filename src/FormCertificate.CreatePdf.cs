@@ -67,7 +67,7 @@ namespace DeathCertificate
                 sd.appSettings.PrintTodokeTenki = checkBox8.Checked;
                 sd.Save();
                 string name = textBox1.Text.Trim();
-                string pdfName = name.Replace("\x3000", "").Replace("　", "").Replace(" ", "").Trim().ToString();
+                string pdfName = name.Replace("　", "").Replace(" ", "").Trim();
                 System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder();
                 // Only characters in the Unicode OtherLetter category (kanji, hiragana, katakana)
                 // are kept, so Latin letters, digits, punctuation and path separators never reach
@@ -175,7 +175,7 @@ namespace DeathCertificate
                 string[] KanaNameArr;
                 // The notification-side fields are filled here only when both the notification
                 // page and transcription are enabled. Otherwise those fields stay blank on page 1.
-                if ((sd.appSettings.PrintTodoke) && (sd.appSettings.PrintTodokeTenki))
+                if (sd.appSettings.PrintTodoke && sd.appSettings.PrintTodokeTenki)
                 {
                     name = name.Replace("　", " ");
                     NameArr = name.Split(' ');
@@ -399,13 +399,12 @@ namespace DeathCertificate
                         countBefore = 2;
                         PdfImportedPage page = writer.GetImportedPage(reader2, 1);
                         PdfContentByte cb = writer.DirectContent;
-                        int width = (int)reader2.GetPageSize(1).Width;
                         cb.AddTemplate(page, 0f, 0f);
 
                         // The name is drawn again over page 1 in small rectangles, split the same
                         // way as for the form fields, using the name box's own font through
                         // DrawJapanese.
-                        if ((sd.appSettings.PrintTodokeTenki) && (textBox1.Text != ""))
+                        if (sd.appSettings.PrintTodokeTenki && textBox1.Text != "")
                         {
                             name = name.Replace("　", " ");
                             NameArr = name.Split(' ');
@@ -428,7 +427,6 @@ namespace DeathCertificate
                     // This font setting happens outside any text block. Every text block below
                     // sets its own font and size.
                     directContent.SetFontAndSize(baseFont, 10);
-                    int width2 = (int)reader2.GetPageSize(2).Width;
                     directContent.AddTemplate(page2, 0f, 0f);
                     // Each branch draws pairs of parallel strokes 3 to 4 points apart at fixed
                     // template positions. Which set is drawn depends only on radioButton1, so
@@ -673,7 +671,7 @@ namespace DeathCertificate
                     // The attachment page is added when any section qualifies. It starts with a
                     // frame from 20 to 575 across and 30 to 785 up, header rows at 760, 735 and
                     // 710, and column dividers placed to match the labels drawn next.
-                    if ((((bAddOpe || bAddAutopsy) || bAddAi) || bAddAltInvestigation))
+                    if (bAddOpe || bAddAutopsy || bAddAi || bAddAltInvestigation)
                     {
                         document.NewPage();
                         directContent.MoveTo(20f, 785f);

@@ -555,7 +555,6 @@ namespace DeathCertificate
                 FDA.Fill(resultInf);
 
                 // No row for the ID leaves every control unchanged and raises no error.
-                DataTable table = resultInf.Tables[0];
                 if (resultInf.Tables[0].Rows.Count > 0)
                 {
                     if (resultInf.Tables[0].Rows[0][2].ToString() == "1")

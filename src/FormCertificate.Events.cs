@@ -444,7 +444,7 @@ namespace DeathCertificate
                 }
                 else
                 {
-                    sAge = age.ToString() + "歳" + str3.ToString();
+                    sAge = age.ToString() + "歳" + str3;
                 }
             }
             catch (Exception ex)

@@ -91,8 +91,7 @@ namespace DeathCertificate
         private void SetPanelChange(int iPanelNo)
         {
             // Numbers outside 1 to 11 leave every panel as it is; no section is hidden or shown.
-            bool flag = iPanelNo < 1 || iPanelNo > 11;
-            if (!flag)
+            if (iPanelNo >= 1 && iPanelNo <= 11)
             {
                 // The case chosen shows the target panel before any other is hidden, so the form
                 // never passes through a state with no section visible.
@@ -100,8 +99,7 @@ namespace DeathCertificate
                 {
                     case 1:
                         {
-                            bool flag2 = this.panelSelect.Visible;
-                            if (flag2)
+                            if (this.panelSelect.Visible)
                             {
                                 // Choosing the section already on screen returns here, so the
                                 // hiding steps below are skipped and nothing changes.
@@ -112,8 +110,7 @@ namespace DeathCertificate
                         }
                     case 2:
                         {
-                            bool flag3 = this.panelBasic.Visible;
-                            if (flag3)
+                            if (this.panelBasic.Visible)
                             {
                                 return;
                             }
@@ -122,8 +119,7 @@ namespace DeathCertificate
                         }
                     case 3:
                         {
-                            bool flag4 = this.panelSiin.Visible;
-                            if (flag4)
+                            if (this.panelSiin.Visible)
                             {
                                 return;
                             }
@@ -132,8 +128,7 @@ namespace DeathCertificate
                         }
                     case 4:
                         {
-                            bool flag5 = this.panelSyujutu.Visible;
-                            if (flag5)
+                            if (this.panelSyujutu.Visible)
                             {
                                 return;
                             }
@@ -142,8 +137,7 @@ namespace DeathCertificate
                         }
                     case 5:
                         {
-                            bool flag6 = this.panelKaibo.Visible;
-                            if (flag6)
+                            if (this.panelKaibo.Visible)
                             {
                                 return;
                             }
@@ -152,8 +146,7 @@ namespace DeathCertificate
                         }
                     case 6:
                         {
-                            bool flag7 = this.panelAI.Visible;
-                            if (flag7)
+                            if (this.panelAI.Visible)
                             {
                                 return;
                             }
@@ -162,8 +155,7 @@ namespace DeathCertificate
                         }
                     case 7:
                         {
-                            bool flag8 = this.panelKyumei.Visible;
-                            if (flag8)
+                            if (this.panelKyumei.Visible)
                             {
                                 return;
                             }
@@ -172,8 +164,7 @@ namespace DeathCertificate
                         }
                     case 8:
                         {
-                            bool flag9 = this.panelSyurui.Visible;
-                            if (flag9)
+                            if (this.panelSyurui.Visible)
                             {
                                 return;
                             }
@@ -182,8 +173,7 @@ namespace DeathCertificate
                         }
                     case 9:
                         {
-                            bool flag10 = this.panelGaiin.Visible;
-                            if (flag10)
+                            if (this.panelGaiin.Visible)
                             {
                                 return;
                             }
@@ -192,8 +182,7 @@ namespace DeathCertificate
                         }
                     case 10:
                         {
-                            bool flag11 = this.panelSeigo.Visible;
-                            if (flag11)
+                            if (this.panelSeigo.Visible)
                             {
                                 return;
                             }
@@ -202,8 +191,7 @@ namespace DeathCertificate
                         }
                     case 11:
                         {
-                            bool flag12 = this.panelSonota.Visible;
-                            if (flag12)
+                            if (this.panelSonota.Visible)
                             {
                                 return;
                             }
@@ -214,58 +202,47 @@ namespace DeathCertificate
                 // Every panel except the chosen one is hidden, so whichever section was showing
                 // before goes away. A new panel must get both a case above and a hide step here,
                 // or it will stay on screen beside the next section chosen.
-                bool flag13 = iPanelNo != 1;
-                if (flag13)
+                if (iPanelNo != 1)
                 {
                     this.panelSelect.Visible = false;
                 }
-                bool flag14 = iPanelNo != 2;
-                if (flag14)
+                if (iPanelNo != 2)
                 {
                     this.panelBasic.Visible = false;
                 }
-                bool flag15 = iPanelNo != 3;
-                if (flag15)
+                if (iPanelNo != 3)
                 {
                     this.panelSiin.Visible = false;
                 }
-                bool flag16 = iPanelNo != 4;
-                if (flag16)
+                if (iPanelNo != 4)
                 {
                     this.panelSyujutu.Visible = false;
                 }
-                bool flag17 = iPanelNo != 5;
-                if (flag17)
+                if (iPanelNo != 5)
                 {
                     this.panelKaibo.Visible = false;
                 }
-                bool flag18 = iPanelNo != 6;
-                if (flag18)
+                if (iPanelNo != 6)
                 {
                     this.panelAI.Visible = false;
                 }
-                bool flag19 = iPanelNo != 7;
-                if (flag19)
+                if (iPanelNo != 7)
                 {
                     this.panelKyumei.Visible = false;
                 }
-                bool flag20 = iPanelNo != 8;
-                if (flag20)
+                if (iPanelNo != 8)
                 {
                     this.panelSyurui.Visible = false;
                 }
-                bool flag21 = iPanelNo != 9;
-                if (flag21)
+                if (iPanelNo != 9)
                 {
                     this.panelGaiin.Visible = false;
                 }
-                bool flag22 = iPanelNo != 10;
-                if (flag22)
+                if (iPanelNo != 10)
                 {
                     this.panelSeigo.Visible = false;
                 }
-                bool flag23 = iPanelNo != 11;
-                if (flag23)
+                if (iPanelNo != 11)
                 {
                     this.panelSonota.Visible = false;
                 }
@@ -278,8 +255,7 @@ namespace DeathCertificate
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            bool flag = disposing && this.components != null;
-            if (flag)
+            if (disposing && this.components != null)
             {
                 this.components.Dispose();
             }

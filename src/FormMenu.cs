@@ -42,7 +42,6 @@ namespace DeathCertificate
             this.AddCSVFormatTable();
             Application.DoEvents();
             this.roundButton2.SetFocus();
-            System.String appVer = Application.ProductVersion;
             this.Visible = false;
             frmCer = new FormCertificate();
             frm.Close();
@@ -183,7 +182,6 @@ namespace DeathCertificate
 
                 da.Fill(ds);
 
-                DataTable dt = ds.Tables[0];
                 if (ds.Tables[0].Rows.Count > 0)
                 {
                     // The doctor name is taken only when the flag is exactly "1"; otherwise
@@ -239,7 +237,6 @@ namespace DeathCertificate
             FbConnection cn = new FbConnection();
             try
             {
-                cn = new FbConnection();
                 cn.ConnectionString = sd.ConnectString;
                 cn.Open();
 
