@@ -196,10 +196,10 @@ namespace DeathCertificate
             string sQuery = "";
             try
             {
-                int iW = 0;
+                int iDocType = 0;
                 if (radioButton2.Checked)
                 {
-                    iW = 1;
+                    iDocType = 1;
                 }
 
                 List<string> values = new List<string>();
@@ -223,9 +223,10 @@ namespace DeathCertificate
                 sQuery += "SYUJUTU_TYPE,SYUJUTU_TYPE2,SYUJUTU_DATE,SYUJUTU_MEMO,KAIBO_TYPE,KAIBO_TYPE2,KAIBO_TYPE3,KAIBO_DATE,KAIBO_MEMO,AI_TYPE,AI_TYPE2,AI_TYPE3,AI_DATE,AI_KIKAN,AI_NAME,AI_MEMO,";
                 sQuery += "KYUMEI_TYPE,KYUMEI_TYPE2,KYUMEI_DATE,KYUMEI_MEMO1,KYUMEI_MEMO2,SIIN_TYPE,GAIIN_DATE,GAIIN_TIME,GAIIN_TYPE,GAIIN_TYPESUB,GAIIN_AREA,GAIIN_JOKYO,SEIGO_GRAM,SEIGO_TYPE,SEIGO_TYPESUB1,SEIGO_TYPESUB2,SEIGO_NINSIN,";
                 sQuery += "NINSIN_TYPE,NINSIN_TYPESUB,NINSIN_MOTHER,NINSIN_KEKKA1,NINSIN_KEKKA2,SONOTA_MEMO,SINDAN_DATE,HAKKO_DATE,CREYMD,PTID) VALUES ";
-                // The ID comes from DOCUMENT_SEQ. pLoginUserID and iW are inserted directly rather
-                // than as parameters. iW is 1 when radioButton2 is checked, otherwise 0.
-                sQuery += "(NEXT VALUE FOR DOCUMENT_SEQ, " + pLoginUserID + ", " + iW.ToString() + ", " + p(textBox1.Text) + ", " + p(textBox2.Text) + ", " + p(textBox3.Text) + ", " + p(textBox4.Text) + ", " + p(textBox5.Text) + ", ";
+                // The ID comes from DOCUMENT_SEQ. pLoginUserID and iDocType are inserted directly
+                // rather than as parameters. iDocType (DOCTYPE) is 1 when radioButton2 is checked,
+                // otherwise 0.
+                sQuery += "(NEXT VALUE FOR DOCUMENT_SEQ, " + pLoginUserID + ", " + iDocType.ToString() + ", " + p(textBox1.Text) + ", " + p(textBox2.Text) + ", " + p(textBox3.Text) + ", " + p(textBox4.Text) + ", " + p(textBox5.Text) + ", ";
                 // The box numbers do not follow the column order. For example, textBox3 and
                 // textBox4 go to SEX and AGE, not ZIP. GetDocument reads them back using the same
                 // mapping.

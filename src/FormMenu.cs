@@ -186,8 +186,8 @@ namespace DeathCertificate
                 {
                     // The doctor name is taken only when the flag is exactly "1"; otherwise
                     // pDoctorName keeps its earlier value.
-                    string bDoctor = ds.Tables[0].Rows[0][4].ToString();
-                    if (bDoctor == "1")
+                    string sDoctor = ds.Tables[0].Rows[0][4].ToString();
+                    if (sDoctor == "1")
                     {
                         pDoctorName = ds.Tables[0].Rows[0][5].ToString();
                     }
