@@ -121,6 +121,7 @@ namespace DeathCertificate
                     textBox16.Text = f.pSelectByomei;
                     textBox20.Text = f.pSelectICD;
                 }
+                f.Dispose();
             }
         }
 
@@ -137,6 +138,7 @@ namespace DeathCertificate
                     textBox17.Text = f.pSelectByomei;
                     textBox23.Text = f.pSelectICD;
                 }
+                f.Dispose();
             }
         }
 
@@ -153,6 +155,7 @@ namespace DeathCertificate
                     textBox18.Text = f.pSelectByomei;
                     textBox25.Text = f.pSelectICD;
                 }
+                f.Dispose();
             }
         }
 
@@ -169,6 +172,7 @@ namespace DeathCertificate
                     textBox19.Text = f.pSelectByomei;
                     textBox27.Text = f.pSelectICD;
                 }
+                f.Dispose();
             }
         }
 
@@ -185,6 +189,7 @@ namespace DeathCertificate
                     textBox30.Text = f.pSelectByomei;
                     textBox29.Text = f.pSelectICD;
                 }
+                f.Dispose();
             }
         }
 
@@ -855,6 +860,7 @@ namespace DeathCertificate
                 {
                     FormSiin frm = new FormSiin();
                     frm.ShowDialog(this);
+                    frm.Dispose();
                     if (textBox16.Text != "")
                     {
                         textBox30.Select();

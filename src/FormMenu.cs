@@ -96,6 +96,7 @@ namespace DeathCertificate
             frmStg.Owner = this;
             SetLoginData(this, frmStg);
             frmStg.ShowDialog();
+            frmStg.Dispose();
             // Reloads settings so the menu uses what the settings dialog saved.
             sd.ReLoad();
         }
@@ -145,8 +146,10 @@ namespace DeathCertificate
                 frmCerDoc.pDocID = frmSch.pDocID;
                 this.Visible = false;
                 frmCerDoc.ShowDialog();
+                frmCerDoc.Dispose();
                 this.Visible = true;
             }
+            frmSch.Dispose();
             this.Visible = true;
         }
 
@@ -227,6 +230,7 @@ namespace DeathCertificate
         {
             FormTokei frmTok = new FormTokei();
             frmTok.ShowDialog(this);
+            frmTok.Dispose();
         }
 
         /// <summary>

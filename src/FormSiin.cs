@@ -56,6 +56,7 @@ namespace DeathCertificate
                     siin[i].Text = f.pSelectByomei;
                     IcdBoxes()[i].Text = f.pSelectICD;
                 }
+                f.Dispose();
             }
         }
 
@@ -86,6 +87,7 @@ namespace DeathCertificate
             string sByomei = siin[last].Text.Trim();
             FormMessage frm = new FormMessage(SIIN_MARK[last] + "「" + sByomei + "」", "死亡統計に【" + SIIN_MARK[last] + "「", sByomei);
             DialogResult ret = frm.ShowDialog(this);
+            frm.Dispose();
             if (ret != DialogResult.Yes)
             {
                 siin[last].Select();

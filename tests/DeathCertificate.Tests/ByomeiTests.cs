@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using Xunit;
 
@@ -27,15 +28,18 @@ namespace DeathCertificate.Tests
         }
 
         // Opening the cause section with (ア) empty shows FormSiin; three causes picked through the
-        // search and confirmed in FormMessage land in (ア)-(ウ) with their codes.
+        // search and confirmed in FormMessage land in (ア)-(ウ) with their codes. Every dialog is
+        // disposed once read, so none is left for the finalizer.
         [Fact]
         public void CauseHelperWritesConfirmedChain()
         {
             TestEnv.ResetSettings();
             string[] typed = { "誤嚥", "脳梗", "不整脈" };
             string message = null;
+            List<Form> given = new List<Form>();
             Ui ui = new Ui().On("FormSiin", f =>
             {
+                given.Add(f);
                 for (int i = 0; i < 3; i++)
                 {
                     TestEnv.Get<TextBox>(f, "textBoxSiin" + (i + 1)).Text = typed[i];
@@ -45,10 +49,11 @@ namespace DeathCertificate.Tests
             });
             for (int i = 0; i < 3; i++)
             {
-                ui.On("FormByomei", f => TestEnv.Click(f, "roundButton1"));
+                ui.On("FormByomei", f => { given.Add(f); TestEnv.Click(f, "roundButton1"); });
             }
             ui.On("FormMessage", f =>
             {
+                given.Add(f);
                 message = TestEnv.Get<Label>(f, "label2").Text + TestEnv.Get<Label>(f, "lbByomei").Text + TestEnv.Get<Label>(f, "label5").Text;
                 TestEnv.Click(f, "roundButton2");
             }).Run(() =>
@@ -58,6 +63,8 @@ namespace DeathCertificate.Tests
                 Application.DoEvents();
                 TestEnv.Get<ToolStripMenuItem>(frm, "死亡の原因3ToolStripMenuItem").PerformClick();
                 Assert.Equal("textBox30", frm.ActiveControl.Name);
+                Assert.Equal(5, given.Count);
+                Assert.All(given, f => Assert.True(f.IsDisposed, f.Name));
                 Assert.Equal("死亡統計に【（ウ）「不整脈」】が使用されます。", message);
                 Assert.Equal(new[] { "誤嚥性肺炎", "脳梗塞", "不整脈", "" },
                     new[] { frm.textBox16.Text, frm.textBox17.Text, frm.textBox18.Text, frm.textBox19.Text });
